@@ -6,6 +6,7 @@ namespace SpawnTheJokerAnywhere.net
 {
     public partial class SpawnTheJokerAnywhere : Script
     {
+        Ped Enemy1;
 
         public SpawnTheJokerAnywhere()
         {
