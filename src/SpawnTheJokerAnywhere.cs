@@ -26,9 +26,9 @@ namespace SpawnTheJokerAnywhere.net
             if (Keys.P == e.Key && !this.Exists(Enemy1))
             {
                 // get a handle to the enemy model.
-                Model casperModel = "m_m_saxplayer_01";
+                Model enemyModel = "m_m_saxplayer_01";
                 // create the enemy at a position 15m away from player
-                Enemy1 = World.CreatePed(casperModel, this.Player.Character.Position.Around(15.0f));
+                Enemy1 = World.CreatePed(enemyModel, this.Player.Character.Position.Around(15.0f));
                 Enemy1.Weapons.Select(Weapon.SMG_MP5);
                 Enemy1.Weapons.AnySMG.Ammo = 9999;
                 Enemy1.Health = 1000;
